@@ -4,6 +4,69 @@ namespace FriendsShareStuff.Client.Proxy.FileManagementService {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(FriendsShareStuff.Client.Proxy.FileManagementService.FileEntity))]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TableStorageEntity", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Samples.ServiceHosting.Storag" +
+        "eClient")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class TableStorageEntity : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string PartitionKeyk__BackingFieldField;
+        
+        private string RowKeyk__BackingFieldField;
+        
+        private System.DateTime Timestampk__BackingFieldField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Name="<PartitionKey>k__BackingField", IsRequired=true)]
+        public string PartitionKeyk__BackingField {
+            get {
+                return this.PartitionKeyk__BackingFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PartitionKeyk__BackingFieldField, value) != true)) {
+                    this.PartitionKeyk__BackingFieldField = value;
+                    this.RaisePropertyChanged("PartitionKeyk__BackingField");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Name="<RowKey>k__BackingField", IsRequired=true)]
+        public string RowKeyk__BackingField {
+            get {
+                return this.RowKeyk__BackingFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RowKeyk__BackingFieldField, value) != true)) {
+                    this.RowKeyk__BackingFieldField = value;
+                    this.RaisePropertyChanged("RowKeyk__BackingField");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Name="<Timestamp>k__BackingField", IsRequired=true)]
+        public System.DateTime Timestampk__BackingField {
+            get {
+                return this.Timestampk__BackingFieldField;
+            }
+            set {
+                if ((this.Timestampk__BackingFieldField.Equals(value) != true)) {
+                    this.Timestampk__BackingFieldField = value;
+                    this.RaisePropertyChanged("Timestampk__BackingField");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="FileEntity", Namespace="http://schemas.datacontract.org/2004/07/FriendsShareStuff.Data")]
     public partial class FileEntity : TableStorageEntity {
