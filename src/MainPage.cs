@@ -1,6 +1,8 @@
 namespace FriendsShareStuff.Client
 {
+    using System;
     using System.Windows.Controls;
+    using System.Windows.Threading;
     using FriendsShareStuff.Client.Common;
     using FriendsShareStuff.Client.Enums;
     using FriendsShareStuff.Client.Screens.FileManager;
@@ -31,6 +33,15 @@ namespace FriendsShareStuff.Client
         /// </summary>
         public ViewCurrentState CurrentState { get; private set; }
 
+        /// <summary>
+        /// Shows the file manager on the UI thread, so that its sync timer ticks there: a service
+        /// reply may arrive on another thread.
+        /// </summary>
+        private void ShowFileManager(string userId)
+        {
+            this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() => this.ShowScreen(ScreenType.FileManagement, userId)));
+        }
+
         private void ShowScreen(ScreenType screenType, string userId)
         {
             UserControl screen;
@@ -38,14 +49,14 @@ namespace FriendsShareStuff.Client
             {
                 LoginView loginView = new LoginView();
                 loginView.SignUpLinkClickedEvent += (sender, e) => this.ShowScreen(ScreenType.SignUp, null);
-                loginView.LoginSuccessedEvent += (sender, e) => this.ShowScreen(ScreenType.FileManagement, ((LoginViewPresenter)loginView.DataContext).UserId);
+                loginView.LoginSuccessedEvent += (sender, e) => this.ShowFileManager(((LoginViewPresenter)loginView.DataContext).UserId);
                 screen = loginView;
             }
             else if (screenType == ScreenType.SignUp)
             {
                 SignUpView signUpView = new SignUpView();
                 signUpView.LoginLinkClickedEvent += (sender, e) => this.ShowScreen(ScreenType.Login, null);
-                signUpView.CreateAccountSuccessedEvent += (sender, e) => this.ShowScreen(ScreenType.FileManagement, e.UserId);
+                signUpView.CreateAccountSuccessedEvent += (sender, e) => this.ShowFileManager(e.UserId);
                 screen = signUpView;
             }
             else

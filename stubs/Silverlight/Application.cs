@@ -3,6 +3,7 @@
 namespace System.Windows
 {
     using System.Windows.Interop;
+    using System.Windows.Threading;
 
     /// <summary>
     /// Stand-in for Silverlight's Application: the running application, its host and its root visual.
@@ -62,5 +63,17 @@ namespace System.Windows
     /// </summary>
     public class UIElement
     {
+        /// <summary>
+        /// Initializes the element on the current thread.
+        /// </summary>
+        public UIElement()
+        {
+            this.Dispatcher = Dispatcher.CurrentDispatcher;
+        }
+
+        /// <summary>
+        /// Gets the Dispatcher of the UI thread that created the element.
+        /// </summary>
+        public Dispatcher Dispatcher { get; private set; }
     }
 }

@@ -35,36 +35,19 @@ namespace System.Windows.Interop
             Thread uiThread = new Thread(() =>
             {
                 dispatcher = Dispatcher.CurrentDispatcher;
-                SynchronizationContext.SetSynchronizationContext(new UIThreadSynchronizationContext(dispatcher));
                 Application application = createApplication();
                 application.Host.Source = xapSource;
                 application.RaiseStartup();
                 started.Set();
-                Dispatcher.Run();
+
+                // Mono's Dispatcher.Run shares one frame between threads; a frame of its own
+                // lets several applications run side by side.
+                Dispatcher.PushFrame(new DispatcherFrame());
             });
             uiThread.IsBackground = true;
             uiThread.Start();
             started.WaitOne();
             return dispatcher;
-        }
-
-        /// <summary>
-        /// Hands posted work, such as service replies, to the UI thread, as Silverlight does.
-        /// Mono's DispatcherSynchronizationContext is not implemented.
-        /// </summary>
-        private class UIThreadSynchronizationContext : SynchronizationContext
-        {
-            private readonly Dispatcher dispatcher;
-
-            public UIThreadSynchronizationContext(Dispatcher dispatcher)
-            {
-                this.dispatcher = dispatcher;
-            }
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                this.dispatcher.BeginInvoke(DispatcherPriority.Normal, d, state);
-            }
         }
     }
 }

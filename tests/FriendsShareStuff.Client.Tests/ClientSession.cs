@@ -2,10 +2,14 @@ namespace FriendsShareStuff.Client.Tests
 {
     using System;
     using System.Diagnostics;
+    using System.IO;
+    using System.Linq;
     using System.Runtime.ExceptionServices;
     using System.Threading;
+    using System.Windows.Controls;
     using System.Windows.Interop;
     using System.Windows.Threading;
+    using FriendsShareStuff.Client.Screens.FileManager;
     using FriendsShareStuff.Client.Screens.SignUp;
     using Xunit;
 
@@ -20,15 +24,7 @@ namespace FriendsShareStuff.Client.Tests
 
         public ClientSession()
         {
-            lock (ServicesLock)
-            {
-                if (!servicesOpen)
-                {
-                    FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
-                    servicesOpen = true;
-                }
-            }
-
+            OpenServices();
             this.Dispatcher = PluginHost.Start(() => this.App = new App(), new Uri("http://localhost:8731/ClientBin/FriendsShareStuff.Client.xap"));
         }
 
@@ -42,28 +38,66 @@ namespace FriendsShareStuff.Client.Tests
         }
 
         /// <summary>
+        /// Gets the presenter of the screen shown now.
+        /// </summary>
+        public T Presenter<T>()
+        {
+            return this.Run(() => (T)((UserControl)this.MainPage.Content).DataContext);
+        }
+
+        /// <summary>
         /// Signs a new user up through the sign-up screen and waits for the file manager.
         /// </summary>
         public static ClientSession SignedUp(string userId)
         {
             ClientSession session = new ClientSession();
             session.Run(() => ((Screens.Login.LoginView)session.MainPage.Content).SignUpLinkClick());
+            SignUpViewPresenter presenter = session.Presenter<SignUpViewPresenter>();
             session.Run(() =>
             {
-                SignUpView view = (SignUpView)session.MainPage.Content;
-                SignUpViewPresenter presenter = (SignUpViewPresenter)view.DataContext;
                 presenter.UserId = userId;
                 presenter.Password = presenter.ConfirmPassword = "secret";
                 presenter.NickName = "Nick " + userId;
-                view.CreateAccountButtonClick();
+                presenter.View.CreateAccountButtonClick();
             });
             session.WaitFor(() => session.MainPage.CurrentScreen == Enums.ScreenType.FileManagement);
             return session;
         }
 
+        /// <summary>
+        /// Opens the services stand-in in this process, once.
+        /// </summary>
+        public static void OpenServices()
+        {
+            lock (ServicesLock)
+            {
+                if (!servicesOpen)
+                {
+                    FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
+                    servicesOpen = true;
+                }
+            }
+        }
+
         public static string NewUserId()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 12);
+        }
+
+        /// <summary>
+        /// Uploads a new file from disk and waits until it shows in MyFiles.
+        /// </summary>
+        public string Upload(FileManagerViewPresenter presenter, string name)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-" + name);
+            File.WriteAllText(path, "Hello, friends.");
+            this.Run(() =>
+            {
+                presenter.SelectedFileInfo = new FileInfo(path);
+                presenter.UploadSelectedFile();
+            });
+            this.WaitFor(() => presenter.MyFiles.Any(file => file.FileName == Path.GetFileName(path)));
+            return Path.GetFileName(path);
         }
 
         /// <summary>
@@ -107,12 +141,23 @@ namespace FriendsShareStuff.Client.Tests
         }
 
         /// <summary>
-        /// Waits, at most 30 seconds, until the condition holds on the UI thread.
+        /// Waits, at most 30 seconds, until the condition holds on the UI thread. Service replies
+        /// change the lists on other threads, so a read that meets a change is tried again.
         /// </summary>
         public void WaitFor(Func<bool> condition)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (!this.Run(condition))
+            while (!this.Run(() =>
+            {
+                try
+                {
+                    return condition();
+                }
+                catch (Exception) when (watch.Elapsed < TimeSpan.FromSeconds(30))
+                {
+                    return false;
+                }
+            }))
             {
                 Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "Timed out waiting for the client.");
                 Thread.Sleep(50);
