@@ -20,8 +20,7 @@ namespace FriendsShareStuff.Services
         /// Opens both services under a base address.
         /// </summary>
         /// <param name="baseAddress">Base address, ending in a slash.</param>
-        /// <returns>The open hosts.</returns>
-        public static ServiceHost[] Open(string baseAddress)
+        public static void Open(string baseAddress)
         {
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.MaxBufferSize = int.MaxValue;
@@ -33,7 +32,6 @@ namespace FriendsShareStuff.Services
             fileManagement.AddServiceEndpoint(typeof(IFileManagementService), binding, baseAddress + "FileManagementService.svc");
             administration.Open();
             fileManagement.Open();
-            return new ServiceHost[] { administration, fileManagement };
         }
 
         public static void Main(string[] args)

@@ -23,18 +23,15 @@ namespace System.Windows.Interop
     {
         /// <summary>
         /// Starts a UI thread that runs a Dispatcher, creates the application there, sets
-        /// Host.Source to the .xap's address and raises Startup.
+        /// Host.Source to the .xap's address and raises Startup; returns once Startup has run.
         /// </summary>
         /// <param name="createApplication">Creates the application.</param>
         /// <param name="xapSource">Address of the application's .xap file.</param>
-        /// <returns>The UI thread's Dispatcher, once Startup has run.</returns>
-        public static Dispatcher Start(Func<Application> createApplication, Uri xapSource)
+        public static void Start(Func<Application> createApplication, Uri xapSource)
         {
-            Dispatcher dispatcher = null;
             ManualResetEvent started = new ManualResetEvent(false);
             Thread uiThread = new Thread(() =>
             {
-                dispatcher = Dispatcher.CurrentDispatcher;
                 Application application = createApplication();
                 application.Host.Source = xapSource;
                 application.RaiseStartup();
@@ -47,7 +44,6 @@ namespace System.Windows.Interop
             uiThread.IsBackground = true;
             uiThread.Start();
             started.WaitOne();
-            return dispatcher;
         }
     }
 }

@@ -25,10 +25,8 @@ namespace FriendsShareStuff.Client.Tests
         public ClientSession()
         {
             OpenServices();
-            this.Dispatcher = PluginHost.Start(() => this.App = new App(), new Uri("http://localhost:8731/ClientBin/FriendsShareStuff.Client.xap"));
+            PluginHost.Start(() => this.App = new App(), new Uri("http://localhost:8731/ClientBin/FriendsShareStuff.Client.xap"));
         }
-
-        public Dispatcher Dispatcher { get; private set; }
 
         public App App { get; private set; }
 
@@ -109,7 +107,7 @@ namespace FriendsShareStuff.Client.Tests
             T result = default(T);
             Exception error = null;
             ManualResetEvent done = new ManualResetEvent(false);
-            this.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() =>
+            this.MainPage.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() =>
             {
                 try
                 {
