@@ -30,56 +30,7 @@ namespace FriendsShareStuff.Client.Proxy.AdministrationService {
         
         private System.Threading.SendOrPostCallback onGetAllFriendsCompletedDelegate;
         
-        private BeginOperationDelegate onBeginOpenDelegate;
-        
-        private EndOperationDelegate onEndOpenDelegate;
-        
-        private System.Threading.SendOrPostCallback onOpenCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginCloseDelegate;
-        
-        private EndOperationDelegate onEndCloseDelegate;
-        
-        private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
-        
         public AdministrationServiceClient() {
-        }
-        
-        public AdministrationServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public AdministrationServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public AdministrationServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public AdministrationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        public System.Net.CookieContainer CookieContainer {
-            get {
-                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
-                if ((httpCookieContainerManager != null)) {
-                    return httpCookieContainerManager.CookieContainer;
-                }
-                else {
-                    return null;
-                }
-            }
-            set {
-                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
-                if ((httpCookieContainerManager != null)) {
-                    httpCookieContainerManager.CookieContainer = value;
-                }
-                else {
-                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an HttpCookieContainerBindingElement.");
-                }
-            }
         }
         
         public event System.EventHandler<CreateUserCompletedEventArgs> CreateUserCompleted;
@@ -89,10 +40,6 @@ namespace FriendsShareStuff.Client.Proxy.AdministrationService {
         public event System.EventHandler<GetUserInformationCompletedEventArgs> GetUserInformationCompleted;
         
         public event System.EventHandler<GetAllFriendsCompletedEventArgs> GetAllFriendsCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IAdministrationService.BeginCreateUser(UserEntity newUserInformation, System.AsyncCallback callback, object asyncState) {
@@ -278,72 +225,6 @@ namespace FriendsShareStuff.Client.Proxy.AdministrationService {
             }
             base.InvokeAsync(this.onBeginGetAllFriendsDelegate, new object[] {
                         userId}, this.onEndGetAllFriendsDelegate, this.onGetAllFriendsCompletedDelegate, userState);
-        }
-        
-        private System.IAsyncResult OnBeginOpen(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(callback, asyncState);
-        }
-        
-        private object[] OnEndOpen(System.IAsyncResult result) {
-            ((System.ServiceModel.ICommunicationObject)(this)).EndOpen(result);
-            return null;
-        }
-        
-        private void OnOpenCompleted(object state) {
-            if ((this.OpenCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void OpenAsync() {
-            this.OpenAsync(null);
-        }
-        
-        public void OpenAsync(object userState) {
-            if ((this.onBeginOpenDelegate == null)) {
-                this.onBeginOpenDelegate = new BeginOperationDelegate(this.OnBeginOpen);
-            }
-            if ((this.onEndOpenDelegate == null)) {
-                this.onEndOpenDelegate = new EndOperationDelegate(this.OnEndOpen);
-            }
-            if ((this.onOpenCompletedDelegate == null)) {
-                this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
-            }
-            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
-        }
-        
-        private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((System.ServiceModel.ICommunicationObject)(this)).BeginClose(callback, asyncState);
-        }
-        
-        private object[] OnEndClose(System.IAsyncResult result) {
-            ((System.ServiceModel.ICommunicationObject)(this)).EndClose(result);
-            return null;
-        }
-        
-        private void OnCloseCompleted(object state) {
-            if ((this.CloseCompleted != null)) {
-                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void CloseAsync() {
-            this.CloseAsync(null);
-        }
-        
-        public void CloseAsync(object userState) {
-            if ((this.onBeginCloseDelegate == null)) {
-                this.onBeginCloseDelegate = new BeginOperationDelegate(this.OnBeginClose);
-            }
-            if ((this.onEndCloseDelegate == null)) {
-                this.onEndCloseDelegate = new EndOperationDelegate(this.OnEndClose);
-            }
-            if ((this.onCloseCompletedDelegate == null)) {
-                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
-            }
-            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         
         protected override IAdministrationService CreateChannel() {
