@@ -9,6 +9,8 @@ namespace FriendsShareStuff.Client.Tests
     using System.Windows.Controls;
     using System.Windows.Interop;
     using System.Windows.Threading;
+    using FriendsShareStuff.Client.Proxy.AdministrationService;
+    using FriendsShareStuff.Client.Proxy.FileManagementService;
     using FriendsShareStuff.Client.Screens.FileManager;
     using FriendsShareStuff.Client.Screens.SignUp;
     using Xunit;
@@ -63,7 +65,9 @@ namespace FriendsShareStuff.Client.Tests
         }
 
         /// <summary>
-        /// Opens the services stand-in in this process, once.
+        /// Opens the services stand-in in this process, once, and creates a first client of each
+        /// service: Mono fills a static cache of contract names without a lock on that first
+        /// use, which the test classes, run in parallel, would otherwise race on.
         /// </summary>
         public static void OpenServices()
         {
@@ -72,6 +76,8 @@ namespace FriendsShareStuff.Client.Tests
                 if (!servicesOpen)
                 {
                     FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
+                    new AdministrationServiceClient().Abort();
+                    new FileManagementServiceClient().Abort();
                     servicesOpen = true;
                 }
             }
