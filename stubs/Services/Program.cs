@@ -20,7 +20,8 @@ namespace FriendsShareStuff.Services
         /// Opens both services under a base address.
         /// </summary>
         /// <param name="baseAddress">Base address, ending in a slash.</param>
-        public static void Open(string baseAddress)
+        /// <returns>The two open hosts.</returns>
+        public static ServiceHost[] Open(string baseAddress)
         {
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.MaxBufferSize = int.MaxValue;
@@ -32,6 +33,7 @@ namespace FriendsShareStuff.Services
             fileManagement.AddServiceEndpoint(typeof(IFileManagementService), binding, baseAddress + "FileManagementService.svc");
             administration.Open();
             fileManagement.Open();
+            return new ServiceHost[] { administration, fileManagement };
         }
 
         public static void Main(string[] args)

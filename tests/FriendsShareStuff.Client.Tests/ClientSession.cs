@@ -1,3 +1,6 @@
+// WithoutServices takes the services down for every test running at that time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FriendsShareStuff.Client.Tests
 {
     using System;
@@ -5,6 +8,7 @@ namespace FriendsShareStuff.Client.Tests
     using System.IO;
     using System.Linq;
     using System.Runtime.ExceptionServices;
+    using System.ServiceModel;
     using System.Threading;
     using System.Windows.Controls;
     using System.Windows.Interop;
@@ -22,7 +26,7 @@ namespace FriendsShareStuff.Client.Tests
     public class ClientSession
     {
         private static readonly object ServicesLock = new object();
-        private static bool servicesOpen;
+        private static ServiceHost[] services;
 
         public ClientSession()
         {
@@ -67,18 +71,41 @@ namespace FriendsShareStuff.Client.Tests
         /// <summary>
         /// Opens the services stand-in in this process, once, and creates a first client of each
         /// service: Mono fills a static cache of contract names without a lock on that first
-        /// use, which the test classes, run in parallel, would otherwise race on.
+        /// use, which clients created on several threads at once would otherwise race on.
         /// </summary>
         public static void OpenServices()
         {
             lock (ServicesLock)
             {
-                if (!servicesOpen)
+                if (services == null)
                 {
-                    FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
+                    services = FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
                     new AdministrationServiceClient().Abort();
                     new FileManagementServiceClient().Abort();
-                    servicesOpen = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Closes the services stand-in while the action runs, so that every call fails, then
+        /// opens it anew, empty. The tests therefore run one at a time.
+        /// </summary>
+        public static void WithoutServices(Action action)
+        {
+            lock (ServicesLock)
+            {
+                foreach (ServiceHost host in services)
+                {
+                    host.Close();
+                }
+
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    services = FriendsShareStuff.Services.Program.Open(FriendsShareStuff.Services.Program.DefaultBaseAddress);
                 }
             }
         }

@@ -51,11 +51,17 @@ namespace FriendsShareStuff.Client.Tests
         [Fact]
         public void LoginShowsFileManagerAndAWrongPasswordGivesItsMessage()
         {
-            string userId = ClientSession.NewUserId();
-            ClientSession.SignedUp(userId);
-
             ClientSession session = new ClientSession();
             LoginViewPresenter presenter = session.Presenter<LoginViewPresenter>();
+            ClientSession.WithoutServices(() =>
+            {
+                Login(session, presenter, "someone", "secret");
+                session.WaitFor(() => session.MainPage.CurrentState == ViewCurrentState.Ready);
+            });
+            Assert.Equal("Invalid UserId/Password.", presenter.ErrorMessage);
+
+            string userId = ClientSession.NewUserId();
+            ClientSession.SignedUp(userId);
             Login(session, presenter, userId, "wrong");
             session.WaitFor(() => !string.IsNullOrEmpty(presenter.ErrorMessage));
             Assert.Equal("Invalid UserId/Password.", presenter.ErrorMessage);
@@ -87,6 +93,13 @@ namespace FriendsShareStuff.Client.Tests
                 && presenter.MyFiles.Single().FileThumbnailUrl == "http://localhost:8731/Images/TextFile.png"
                 && presenter.AllUsers.Any(user => user.UserId == friendId)
                 && presenter.AllUsers.All(user => user.UserId != presenter.MyFiles.Single().UserId));
+
+            // A sync whose calls fail keeps the friends listed.
+            ClientSession.WithoutServices(() =>
+            {
+                Thread.Sleep(TimeSpan.FromSeconds(11));
+                Assert.Contains(session.Run(() => presenter.AllUsers.ToList()), user => user.UserId == friendId);
+            });
         }
 
         [Fact]
@@ -107,6 +120,16 @@ namespace FriendsShareStuff.Client.Tests
             session.WaitFor(() => presenter.MyFiles.Count == 2 && presenter.MyFiles[0].FileName == Path.GetFileName(path)
                 && presenter.MyFiles[0].FileDisplayName == Path.GetFileName(path)
                 && presenter.MyFiles[0].ContentType == "Music");
+
+            ClientSession.WithoutServices(() =>
+            {
+                session.Run(() =>
+                {
+                    presenter.SelectedFileInfo = new FileInfo(path);
+                    presenter.UploadSelectedFile();
+                });
+                session.WaitFor(() => presenter.ErrorMessage == "Error on uploading file");
+            });
         }
 
         [Fact]
@@ -126,6 +149,7 @@ namespace FriendsShareStuff.Client.Tests
 
             FileManagerViewPresenter friendPresenter = friend.Presenter<FileManagerViewPresenter>();
             friend.WaitFor(() => friendPresenter.SharedFiles.Any(file => file.FileName == fileName));
+
         }
 
         [Fact]

@@ -211,6 +211,7 @@ namespace FriendsShareStuff.Client.Screens.FileManager
                     }
                     catch
                     {
+                        this.ErrorMessage = "Error on uploading file";
                     }
                 };
                 svcClient.AddFileAsync(entity, content);
@@ -293,6 +294,12 @@ namespace FriendsShareStuff.Client.Screens.FileManager
             var svcClient = new Proxy.AdministrationService.AdministrationServiceClient();
             svcClient.GetAllFriendsCompleted += delegate(object sender, Proxy.AdministrationService.GetAllFriendsCompletedEventArgs e)
                                                                         {
+                                                                            // A failed call keeps the friends listed before.
+                                                                            if (null != e.Error || null == e.Result)
+                                                                            {
+                                                                                return;
+                                                                            }
+
                                                                             this.AllUsers.Clear();
                                                                             foreach (var user in e.Result)
                                                                             {

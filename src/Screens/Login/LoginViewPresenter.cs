@@ -81,9 +81,9 @@ namespace FriendsShareStuff.Client.Screens.Login
             // missed.
             administrationServiceClient.ValidateCredentialCompleted += ( sender , e ) =>
                 {
-                    // A false result means the credentials were rejected, and only then is the
+                    // A failed call or a false result means the login failed, and only then is the
                     // invalid-credentials message set.
-                    if ( e.Result )
+                    if ( e.Error == null && e.Result )
                          this.View.LoginSuccessed();
                     else
                     {
