@@ -150,6 +150,13 @@ namespace FriendsShareStuff.Client.Tests
             FileManagerViewPresenter friendPresenter = friend.Presenter<FileManagerViewPresenter>();
             friend.WaitFor(() => friendPresenter.SharedFiles.Any(file => file.FileName == fileName));
 
+            // A file ticked before a sync is still shared after it.
+            string laterName = session.Upload(presenter, "later.txt");
+            FileDetail ticked = session.Run(() => presenter.MyFiles.First(file => file.FileName == laterName));
+            session.Run(() => ticked.IsSelected = true);
+            session.WaitFor(() => presenter.MyFiles.Any(file => file.FileName == laterName && file != ticked));
+            session.Run(() => presenter.ShareSelectedFile(new Collection<UserEntity>(presenter.AllUsers.Where(user => user.UserId == friendId).ToList())));
+            friend.WaitFor(() => friendPresenter.SharedFiles.Any(file => file.FileName == laterName));
         }
 
         [Fact]

@@ -331,13 +331,15 @@ namespace FriendsShareStuff.Client.Screens.FileManager
         private void MergeFileEntityCollection(ObservableCollection<FileDetail> existingCollection, ObservableCollection<FileEntity> coll)
         {
             int startIndex = 0;
-            // Every load clears and rebuilds the list with new FileDetail objects, so per-item
-            // client state such as IsSelected is not carried from one sync to the next.
+            // Every load clears and rebuilds the list with new FileDetail objects; IsSelected is
+            // carried over by file id, so a ticked file stays ticked from one sync to the next.
+            var selectedFileIds = existingCollection.Where(row => row.IsSelected).Select(row => row.FileId).ToList();
             existingCollection.Clear();
             foreach (var fileEntity in coll)
             {
                 FileDetail existingFile;
                 existingFile = existingFile = new FileDetail(fileEntity);
+                existingFile.IsSelected = selectedFileIds.Contains(fileEntity.FileId);
                 existingCollection.Insert(startIndex++, existingFile);
                 // A missing thumbnail gets a placeholder by content type. Images show the wait
                 // image until the server returns a thumbnail URL.
