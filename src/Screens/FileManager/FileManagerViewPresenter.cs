@@ -338,7 +338,7 @@ namespace FriendsShareStuff.Client.Screens.FileManager
             foreach (var fileEntity in coll)
             {
                 FileDetail existingFile;
-                existingFile = existingFile = new FileDetail(fileEntity);
+                existingFile = new FileDetail(fileEntity);
                 existingFile.IsSelected = selectedFileIds.Contains(fileEntity.FileId);
                 existingCollection.Insert(startIndex++, existingFile);
                 // A missing thumbnail gets a placeholder by content type. Images show the wait
