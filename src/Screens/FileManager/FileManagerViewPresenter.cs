@@ -224,9 +224,9 @@ namespace FriendsShareStuff.Client.Screens.FileManager
             // selected, no calls are made.
             if (null != selectedUsers && selectedUsers.Count > 0)
             {
-                var filesFormShare = from row in this.MyFiles where row.IsSelected == true select row;
+                var filesForShare = from row in this.MyFiles where row.IsSelected == true select row;
                 
-                foreach (var file in filesFormShare)
+                foreach (var file in filesForShare)
                 {
                     // One service client and one ShareFile call per selected file, each with its
                     // own list of the chosen user ids.

@@ -50,7 +50,7 @@ namespace FriendsShareStuff.Client.Screens.Login
 
         public void Login()
         {
-            var validitionError = false;
+            var validationError = false;
             this.ErrorMessage = string.Empty;
             
             // Whitespace-only input counts as empty, so "   " fails validation just like null or
@@ -58,19 +58,19 @@ namespace FriendsShareStuff.Client.Screens.Login
             if ( string.IsNullOrEmpty(this.UserId) || this.UserId.Trim().Length == 0 )
             {
                 this.ErrorMessage = "UserId can't be Empty." ;
-                validitionError = true;
+                validationError = true;
             }
 
             if ( string.IsNullOrEmpty(this.Password) || this.Password.Trim().Length == 0 )
             {
                 // When both fields are empty, the password message goes on a second line after the
                 // user id message.
-                this.ErrorMessage = this.ErrorMessage + ( validitionError ? Environment.NewLine + "Password can't be Empty." : "Password can't be Empty." ) ; 
-                validitionError = true;
+                this.ErrorMessage = this.ErrorMessage + ( validationError ? Environment.NewLine + "Password can't be Empty." : "Password can't be Empty." ) ; 
+                validationError = true;
             }
 
             // The service is never called unless both fields hold non-blank text.
-            if ( validitionError )
+            if ( validationError )
             {
                 this.View.LoginFailed();
                 return;
